@@ -1,0 +1,38 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class mous_control : MonoBehaviour
+{
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		float x = Input.mousePosition.x;
+		float y = Input.mousePosition.y;
+		int num = 5;
+		float num2 = 70f;
+		if (x < num)
+		{
+			base.transform.Translate(Vector3.right * (0 - num2) * Time.deltaTime);
+		}
+		if (x >= (float)Screen.width - num)
+		{
+			base.transform.Translate(Vector3.right * num2 * Time.deltaTime);
+		}
+		if (y < num)
+		{
+			base.transform.Translate(Vector3.up * (0 - num2) * Time.deltaTime);
+		}
+		if (y >= (float)Screen.height - num)
+		{
+			base.transform.Translate(Vector3.up * num2 * Time.deltaTime);
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}
