@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class mouse_control2 : MonoBehaviour
 {
+	public float speed;
+
 	public mouse_control2()
 	{
 		speed = 10f;
