@@ -13,22 +13,22 @@ public class mous_control : MonoBehaviour
 		float x = Input.mousePosition.x;
 		float y = Input.mousePosition.y;
 		int num = 5;
-		float num2 = 70f;
+		float speed = 70f;
 		if (x < num)
 		{
-			base.transform.Translate(Vector3.right * (0 - num2) * Time.deltaTime);
+			base.transform.Translate(Vector3.right * (0 - speed) * Time.deltaTime);
 		}
 		if (x >= (float)Screen.width - num)
 		{
-			base.transform.Translate(Vector3.right * num2 * Time.deltaTime);
+			base.transform.Translate(Vector3.right * speed * Time.deltaTime);
 		}
 		if (y < num)
 		{
-			base.transform.Translate(Vector3.up * (0 - num2) * Time.deltaTime);
+			base.transform.Translate(Vector3.up * (0 - speed) * Time.deltaTime);
 		}
 		if (y >= (float)Screen.height - num)
 		{
-			base.transform.Translate(Vector3.up * num2 * Time.deltaTime);
+			base.transform.Translate(Vector3.up * speed * Time.deltaTime);
 		}
 	}
 
