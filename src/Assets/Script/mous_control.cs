@@ -18,7 +18,7 @@ public class mous_control : MonoBehaviour
 		{
 			base.transform.Translate(Vector3.right * (0 - speed) * Time.deltaTime);
 		}
-		if (x >= (float)Screen.width - num)
+		if (x >= Screen.width - num)
 		{
 			base.transform.Translate(Vector3.right * speed * Time.deltaTime);
 		}
@@ -26,7 +26,7 @@ public class mous_control : MonoBehaviour
 		{
 			base.transform.Translate(Vector3.up * (0 - speed) * Time.deltaTime);
 		}
-		if (y >= (float)Screen.height - num)
+		if (y >= Screen.height - num)
 		{
 			base.transform.Translate(Vector3.up * speed * Time.deltaTime);
 		}
