@@ -16,19 +16,19 @@ public class mous_control : MonoBehaviour
 		float speed = 70f;
 		if (x < num)
 		{
-			base.transform.Translate(Vector3.right * (0 - speed) * Time.deltaTime);
+			transform.Translate(Vector3.right * -speed * Time.deltaTime);
 		}
 		if (x >= Screen.width - num)
 		{
-			base.transform.Translate(Vector3.right * speed * Time.deltaTime);
+			transform.Translate(Vector3.right * speed * Time.deltaTime);
 		}
 		if (y < num)
 		{
-			base.transform.Translate(Vector3.up * (0 - speed) * Time.deltaTime);
+			transform.Translate(Vector3.up * -speed * Time.deltaTime);
 		}
 		if (y >= Screen.height - num)
 		{
-			base.transform.Translate(Vector3.up * speed * Time.deltaTime);
+			transform.Translate(Vector3.up * speed * Time.deltaTime);
 		}
 	}
 
